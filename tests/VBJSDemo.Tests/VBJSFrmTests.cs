@@ -73,6 +73,20 @@ namespace VBJSDemo.Tests
 		}
 
 		[Fact]
+		public void EveryKeyDownLightsTheCellsThatExistAndReadingGoesOn()
+		{
+			Keys("FF FF FF FF FF FF FF FF FF");
+			Pick(0);
+			Pump(() => Form.ButtonValues.Text.StartsWith("Buttons: "));
+			Assert.All(Cells(), c => Assert.Equal(Color.Lime, c.BackColor));
+
+			Keys("00 00 00 00 00 00 00 00 00");
+			Pump(() => Form.ButtonValues.Text == "Buttons: 00 00 00 00 00 00 00 00 00 ");
+			Assert.True(Form.Reader.Enabled);
+			Assert.All(Cells(), c => Assert.Equal(Control.DefaultBackColor, c.BackColor));
+		}
+
+		[Fact]
 		public void DisconnectStopsReadingAndClosingThenLeavesTheDevice()
 		{
 			Pick(0);

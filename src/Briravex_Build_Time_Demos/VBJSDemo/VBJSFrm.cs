@@ -2701,7 +2701,7 @@ namespace VBJSDemo
 			{
 				for (int k = 0; k <= 7; k++)
 				{
-					if ((Data[checked(i + 1)] & (1 << k)) != 0)
+					if ((Data[checked(i + 1)] & (1 << k)) != 0 && 9 * k + i <= 61)
 					{
 						short ind = (short)(9 * k + i);
 						Shape1[ind].BackColor = System.Drawing.Color.Lime;
