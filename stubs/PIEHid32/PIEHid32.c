@@ -14,6 +14,7 @@
 #define MAX_UNITS 12
 #define READ_LENGTH 17
 #define WRITE_LENGTH 9
+#define KEY_BYTES 9
 #define DISCONNECTED 307
 
 static unsigned char unit_ids[MAX_UNITS];
@@ -25,7 +26,7 @@ static int units(void)
 	return n < 0 ? 0 : n > MAX_UNITS ? MAX_UNITS : n;
 }
 
-/* Reads the keys file into keys[0..8]; returns 0 while it says the units are unplugged. */
+/* Reads the keys file into keys[0..KEY_BYTES - 1]; returns 0 while it says the units are unplugged. */
 static int read_keys(unsigned char *keys)
 {
 	char text[1024] = "";
@@ -38,7 +39,7 @@ static int read_keys(unsigned char *keys)
 	if (strstr(text, "unplugged"))
 		return 0;
 	char *p = text;
-	for (int i = 0; i < 9; i++) {
+	for (int i = 0; i < KEY_BYTES; i++) {
 		char *end;
 		unsigned long v = strtoul(p, &end, 16);
 		keys[i] = end == p ? 0 : (unsigned char)v;
@@ -47,9 +48,9 @@ static int read_keys(unsigned char *keys)
 	return 1;
 }
 
-static int plugged(int hnd)
+/* Whether the handle's unit is plugged in; reads its key bytes into keys on the way. */
+static int plugged(int hnd, unsigned char *keys)
 {
-	unsigned char keys[9];
 	return hnd >= 0 && hnd < 2 * units() && read_keys(keys);
 }
 
@@ -85,7 +86,8 @@ int EnumeratePIE(int vid, int *info, int *count)
 
 int SetupInterface(int hnd)
 {
-	return !plugged(hnd);
+	unsigned char keys[KEY_BYTES];
+	return !plugged(hnd, keys);
 }
 
 int GetReadLength(int hnd)
@@ -95,18 +97,20 @@ int GetReadLength(int hnd)
 
 int ReadData(int hnd, unsigned char *data)
 {
-	if (!plugged(hnd))
+	unsigned char keys[KEY_BYTES];
+	if (!plugged(hnd, keys))
 		return DISCONNECTED;
 	memset(data, 0, READ_LENGTH);
-	read_keys(data + 1);
+	memcpy(data + 1, keys, KEY_BYTES);
 	data[10] = unit_ids[hnd / 2];
 	return 0;
 }
 
 int WriteData(int hnd, unsigned char *data)
 {
+	unsigned char keys[KEY_BYTES];
 	log_call("WriteData", hnd, data);
-	if (!plugged(hnd))
+	if (!plugged(hnd, keys))
 		return DISCONNECTED;
 	if (data[1] == 137 && data[2] == 137)
 		unit_ids[hnd / 2] = data[7];
