@@ -120,12 +120,28 @@ namespace VBJSDemo.Tests
 
 			Assert.Equal(new[] { "WriteData 2: 00 89 89 00 00 00 00 07 10" }, Log());
 			Assert.Equal("UNIT ID: 07", Form.UnitID.Text);
+
+			Form.Text1.Text = "seven";
+			Form.Command6.PerformClick();
+			Assert.Single(Log());
 		}
 
 		[Fact]
 		public void ClosingTheWindowClosesThePickedDevice()
 		{
 			Pick(1);
+			Form.Close();
+			Assert.Equal(new[] { "CloseInterface 2" }, Log());
+		}
+
+		[Fact]
+		public void EnumeratingAgainClosesThePickedDeviceAndClosingTheWindowThenClosesNothing()
+		{
+			Pick(1);
+			Form.CmdEnumerate.PerformClick();
+			Assert.False(Form.Reader.Enabled);
+			Assert.Equal(new[] { "CloseInterface 2" }, Log());
+
 			Form.Close();
 			Assert.Equal(new[] { "CloseInterface 2" }, Log());
 		}

@@ -2478,6 +2478,8 @@ namespace VBJSDemo
 			// Each device takes four entries: Product ID, Usage, Usage page and device number.
 			int result = Module1.EnumeratePIE(0x5F3, ref DevArray[0], ref i);
 
+			// Unselect first, so that the device being read is closed before its entry goes.
+			DeviceList.SelectedIndex = -1;
 			DeviceList.Items.Clear();
 			if (result != 0)
 				return;
@@ -2588,7 +2590,15 @@ namespace VBJSDemo
 			WriteBuffer[4] = 0;
 			WriteBuffer[5] = 0;
 			WriteBuffer[6] = 0;
-			WriteBuffer[7] = Conversions.ToByte(Text1.Text);
+			try
+			{
+				WriteBuffer[7] = Conversions.ToByte(Text1.Text);
+			}
+			catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException)
+			{
+				// Not a unit id from 0 to 255: nothing is sent.
+				return;
+			}
 			WriteBuffer[8] = 0b0010000;
 
 			int result = Module1.WriteData(deviceID, ref WriteBuffer[0]);
@@ -2602,6 +2612,8 @@ namespace VBJSDemo
 				Reader.Enabled = false;
 				Module1.CloseInterface(deviceID);
 			}
+			if (DeviceList.SelectedIndex == -1)
+				return;
 
 			int offset;
 			string selectedDevice = Support.GetItemString(DeviceList, DeviceList.SelectedIndex);
@@ -2713,7 +2725,7 @@ namespace VBJSDemo
 		private void VBJSFrm_Closed(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			// Close interface when application is unloaded
-			if (Operators.CompareString(Support.GetItemString(DeviceList, DeviceList.SelectedIndex), "Device Disconnected", false) != 0)
+			if (DeviceList.SelectedIndex != -1 && Operators.CompareString(Support.GetItemString(DeviceList, DeviceList.SelectedIndex), "Device Disconnected", false) != 0)
 				Module1.CloseInterface(deviceID);
 		}
 
