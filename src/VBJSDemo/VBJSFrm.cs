@@ -2485,8 +2485,7 @@ namespace VBJSDemo
 				return;
 
 			int PID = 0, UP = 0, Usg = 0;
-			int end_0 = checked(i - 1);
-			for (int j = 0; j <= end_0; j = checked(j + 1))
+			for (int j = 0; j < i; j++)
 			{
 				PID = DevArray[checked(j * 4)];
 				Usg = DevArray[checked(j * 4 + 1)];
@@ -2495,10 +2494,7 @@ namespace VBJSDemo
 				// Only devices with this usage page and product ID are listed.
 				if ((UP == 0xC) & (PID == 0x291))
 				{
-					int argminlen = 3;
-					int argminlen2 = 3;
-					int argminlen3 = 3;
-					DeviceList.Items.Add("PID: " + PaddedHex(PID, ref argminlen) + ", Usg: " + PaddedHex(Usg, ref argminlen2) + ", UP: " + PaddedHex(UP, ref argminlen3) + " -- splat device # " + Conversion.Str(DevArray[checked(j * 4 + 3)]));
+					DeviceList.Items.Add("PID: " + PaddedHex(PID, 3) + ", Usg: " + PaddedHex(Usg, 3) + ", UP: " + PaddedHex(UP, 3) + " -- splat device # " + Conversion.Str(DevArray[checked(j * 4 + 3)]));
 				}
 			}
 		}
@@ -2635,8 +2631,7 @@ namespace VBJSDemo
 		private void VBJSFrm_Load(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			// set the current directory to the application directory
-			System.Object ApplicationDirectoryPath = Support.GetPath();
-			Microsoft.VisualBasic.FileSystem.ChDir(Conversions.ToString(ApplicationDirectoryPath));
+			Microsoft.VisualBasic.FileSystem.ChDir(Support.GetPath());
 		}
 
 		/// <summary>
@@ -2645,18 +2640,15 @@ namespace VBJSDemo
 		/// <param name="number">The number to be padded</param>
 		/// <param name="minlen">The minimum length of output string</param>
 		/// <returns>Padded Hex digits in a string</returns>
-		private string PaddedHex(int number, ref int minlen)
+		private string PaddedHex(int number, int minlen)
 		{
-			string ret;
-
 			string h = Conversion.Hex(number);
 			int L = Strings.Len(h);
 			if (L < minlen)
 			{
 				h = new string('0', checked(minlen - L)) + h;
 			}
-			ret = h;
-			return ret;
+			return h;
 		}
 
 		private void DisplayJSData(ref byte[] Data)
@@ -2694,18 +2686,15 @@ namespace VBJSDemo
 			string buttons = "Buttons: ";
 			for (int n = 1; n <= 9; n++)
 			{
-				int buttonLen = 2;
-				buttons += PaddedHex(Data[n], ref buttonLen) + " ";
+				buttons += PaddedHex(Data[n], 2) + " ";
 			}
 			this.ButtonValues.Text = buttons;
 
-			int minlen = 2;
-			this.UnitID.Text = "UNIT ID: " + PaddedHex(Data[10], ref minlen);
+			this.UnitID.Text = "UNIT ID: " + PaddedHex(Data[10], 2);
 
-			minlen = 2;
-			this.FlagValues.Text = "Flags: " + PaddedHex(Data[11], ref minlen);
+			this.FlagValues.Text = "Flags: " + PaddedHex(Data[11], 2);
 
-			for (var x = (short)(0); x <= (short)(61); x++)
+			for (short x = 0; x <= 61; x++)
 			{
 				Shape1[x].BackColor = Control.DefaultBackColor;
 			}
@@ -2731,7 +2720,7 @@ namespace VBJSDemo
 
 		private void Reader_Tick(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			byte[] buffer = new byte[checked(ReadLen - 1 + 1)];
+			byte[] buffer = new byte[ReadLen];
 			int result = Module1.ReadData(deviceID, ref buffer[0]);
 			if (result == 0)
 			{

@@ -15,11 +15,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 				throw new InvalidCastException("Conversion from string \"" + Value + "\" to type 'Byte' is not valid.");
 			return checked((byte)Math.Round(number));
 		}
-
-		public static string ToString(object Value)
-		{
-			return Value == null ? null : Value.ToString();
-		}
 	}
 
 	public static class Operators
