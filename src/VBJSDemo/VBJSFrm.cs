@@ -2580,8 +2580,8 @@ namespace VBJSDemo
 			// In our example here, the user gets to set the unit id from a text box.
 			byte[] WriteBuffer = new byte[9];
 			WriteBuffer[0] = 0;
-			WriteBuffer[1] = 0b11111111 & 137;
-			WriteBuffer[2] = 0b11111111 & 137;
+			WriteBuffer[1] = 137;
+			WriteBuffer[2] = 137;
 			WriteBuffer[3] = 0;
 			WriteBuffer[4] = 0;
 			WriteBuffer[5] = 0;
@@ -2595,7 +2595,7 @@ namespace VBJSDemo
 				// Not a unit id from 0 to 255: nothing is sent.
 				return;
 			}
-			WriteBuffer[8] = 0b0010000;
+			WriteBuffer[8] = 0b00010000;
 
 			int result = Module1.WriteData(deviceID, ref WriteBuffer[0]);
 		}
